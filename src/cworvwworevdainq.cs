@@ -5,7 +5,6 @@ using Ramco.VW.RT.Web;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Manager;
 using System.Web;
 
 namespace cworvwworev_

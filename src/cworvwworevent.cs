@@ -3,13 +3,7 @@ using System.Xml;
 using System.Web;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Core.ErrorHandling;
-using Ramco.VW.RT.Web.Framework;
 using System.Collections;
-using Ramco.Services.BL;
-using Ramco.Services.Data;
-using Ramco.Srv.Framework;
-using Ramco.Srv.Framework.BL;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace cworvwworev_

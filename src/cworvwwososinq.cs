@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.Design;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.CommonScreens;
  
 namespace cworvwworev_
 {
