@@ -39,6 +39,14 @@ namespace Example
             return context.Session;
         }
 
+        /// <summary>
+        /// Reports a failure through the screen's own FillMessageObject, as its catch blocks do.
+        /// </summary>
+        public static void FillMessageObject(object screen, string sMethod, string sErrNumber, string sErrMessage)
+        {
+            screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { sMethod, sErrNumber, sErrMessage });
+        }
+
         public static int Main(string[] args)
         {
             if (args.Length == 0)
@@ -97,9 +105,7 @@ namespace Example
             Print(sScreen, "GetContextValue(\"ouinstance\")", context.GetContextValue("ouinstance"));
             Print(sScreen, "GetDisplayURL(\"main\")", "\"" + ilbo.GetDisplayURL("main") + "\"");
 
-            // A failure is reported as the hooks' catch blocks do it.
-            screen.GetType().GetMethod("FillMessageObject").Invoke(screen,
-                new object[] { sScreen + " : GetDisplayURL(sTabName = \"main\")", "ILBO0018", "example failure" });
+            FillMessageObject(screen, sScreen + " : GetDisplayURL(sTabName = \"main\")", "ILBO0018", "example failure");
             foreach (string[] message in sessionManager.Messages)
             {
                 Console.WriteLine(sScreen + ": message " + string.Join(" | ", message));

@@ -33,11 +33,6 @@ namespace Tests
             return screen;
         }
 
-        static void FillMessageObject(object screen, string sMethod, string sErrNumber, string sErrMessage)
-        {
-            screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { sMethod, sErrNumber, sErrMessage });
-        }
-
         [Theory]
         [MemberData(nameof(Screens))]
         public void ScreenCallsGiveTheirDefaults(string sScreen)
@@ -113,7 +108,7 @@ namespace Tests
             SessionManager sessionManager = new SessionManager();
             Program.StartSession()["SessionManager"] = sessionManager;
 
-            FillMessageObject(screen, sScreen + " : GetDisplayURL(sTabName = \"main\")", "ILBO0018", "lost connection");
+            Program.FillMessageObject(screen, sScreen + " : GetDisplayURL(sTabName = \"main\")", "ILBO0018", "lost connection");
 
             string[] message = Assert.Single(sessionManager.Messages);
             Assert.Equal(new[] { "ILBO0018", "lost connection", sScreen + " : GetDisplayURL(sTabName = \"main\")", "", "5" }, message);
@@ -127,10 +122,10 @@ namespace Tests
             SessionManager sessionManager = new SessionManager();
 
             HttpContext.Current = null;
-            FillMessageObject(screen, sScreen + " : PreProcess1()", "ILBO0011", "lost connection");
+            Program.FillMessageObject(screen, sScreen + " : PreProcess1()", "ILBO0011", "lost connection");
 
             Program.StartSession()["Manager"] = sessionManager;
-            FillMessageObject(screen, sScreen + " : PreProcess1()", "ILBO0011", "lost connection");
+            Program.FillMessageObject(screen, sScreen + " : PreProcess1()", "ILBO0011", "lost connection");
 
             Assert.Empty(sessionManager.Messages);
         }
