@@ -934,7 +934,7 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cworvwworevcompinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cworvwworevcompinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -997,7 +997,7 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cworvwworevcompinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cworvwworevcompinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }

@@ -1014,7 +1014,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("cworvwworevdainq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevdainq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1090,7 +1090,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("cworvwworevdainq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevdainq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

@@ -834,7 +834,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cworvwworevdiinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevdiinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -889,7 +889,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cworvwworevdiinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevdiinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

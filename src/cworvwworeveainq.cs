@@ -875,7 +875,7 @@ namespace cworvwworev_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cworvwworeveainq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cworvwworeveainq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -924,7 +924,7 @@ namespace cworvwworev_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cworvwworeveainq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cworvwworeveainq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}

@@ -1700,8 +1700,7 @@ namespace cworvwworev_
             catch (Exception ex)
             {
                 // Note 01.13 - Error Handling Code (Do not modify) - Start 
-                FillMessageObject("cworvwworevecmtinq : PreProcess1()", "ILBO0011", ex.Message);
-                // The message text and code recorded here are "PreProcess1()" and ILBO0011.
+                FillMessageObject("cworvwworevecmtinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
                 // Note 01.13 - Error Handling Code (Do not modify) - End 
             }
@@ -1817,8 +1816,7 @@ namespace cworvwworev_
             catch (Exception ex)
             {
                 // Note 01.13 - Error Handling Code (Do not modify) - Start 
-                FillMessageObject("cworvwworevecmtinq : PreProcess1()", "ILBO0011", ex.Message);
-                // The message text and code recorded here are "PreProcess1()" and ILBO0011.
+                FillMessageObject("cworvwworevecmtinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
                 // Note 01.13 - Error Handling Code (Do not modify) - End 
             }

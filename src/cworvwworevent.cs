@@ -800,10 +800,6 @@ namespace cworvwworev_
                 throw new Exception(e.Message, e);
             }
         }
-        /// <summary>
-        /// A failure here is recorded under the PreProcess1 label and code ILBO0011, not under
-        /// PreProcess2.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -812,7 +808,7 @@ namespace cworvwworev_
             }
             catch (Exception e)
             {
-                FillMessageObject("cworvwworevent : " + "PreProcess1" + "()", "ILBO0011", e.Message);
+                FillMessageObject("cworvwworevent : " + "PreProcess2" + "()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -863,9 +859,7 @@ namespace cworvwworev_
             }
             catch (Exception e)
             {
-                // A failure here is recorded under the PreProcess1 label and code ILBO0011, not
-                // under PreProcess3.
-                FillMessageObject("cworvwworevent : " + "PreProcess1" + "()", "ILBO0011", e.Message);
+                FillMessageObject("cworvwworevent : " + "PreProcess3" + "()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

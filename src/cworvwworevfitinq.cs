@@ -956,9 +956,6 @@ namespace cworvwworev_
             }
         }
 
-        /// <summary>
-        /// This hook logs with the PreProcess1 name and code even though it belongs to PreProcess2.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -967,7 +964,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cworvwworevfitinq : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1013,9 +1010,6 @@ namespace cworvwworev_
             }
         }
 
-        /// <summary>
-        /// This hook logs with the PreProcess1 name and code even though it belongs to PreProcess3.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -1024,7 +1018,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("cworvwworevfitinq : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -999,7 +999,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cworvwworevinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1054,7 +1054,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cworvwworevinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1002,9 +1002,7 @@ namespace cworvwworev_
             }
             catch (Exception Ex)
             {
-                // This PreProcess2 stage records the PreProcess1 method name and code ILBO0011
-                // rather than ILBO0012, so its messages carry the PreProcess1 identification.
-                FillMessageObject("cworvwworevpainq : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("cworvwworevpainq : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
 
             }
@@ -1074,9 +1072,7 @@ namespace cworvwworev_
             }
             catch (Exception Ex)
             {
-                // This PreProcess3 stage records the PreProcess1 method name and code ILBO0011
-                // rather than ILBO0013, so its messages carry the PreProcess1 identification.
-                FillMessageObject("cworvwworevpainq : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("cworvwworevpainq : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
 
             }

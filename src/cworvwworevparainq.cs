@@ -898,10 +898,6 @@ namespace cworvwworev_
 			}
 		}
 
-        /// <summary>
-        /// Logs under the PreProcess1() label with ILBO0011, not the PreProcess2 label and code
-        /// used by the other PreProcess2 hooks, so message entries from here read as PreProcess1.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -910,7 +906,7 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cworvwworevparainq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cworvwworevparainq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -955,10 +951,6 @@ namespace cworvwworev_
 			}
 		}
 
-        /// <summary>
-        /// Logs under the PreProcess1() label with ILBO0011, as PreProcess2_After_ExecuteService
-        /// does, not the PreProcess3() label with ILBO0013.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -967,7 +959,7 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cworvwworevparainq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cworvwworevparainq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -974,10 +974,6 @@ namespace cworvwworev_
         }
 
 
-        /// <summary>
-        /// Reports with the text "PreProcess1()" and code ILBO0011, not the PreProcess2 text and
-        /// code.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
             try
@@ -986,7 +982,7 @@ namespace cworvwworev_
             }
             catch (Exception exp)
             {
-                this.FillMessageObject("cworvwworevrainq : PreProcess1()", "ILBO0011", exp.Message);
+                this.FillMessageObject("cworvwworevrainq : PreProcess2()", "ILBO0012", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
@@ -1034,10 +1030,6 @@ namespace cworvwworev_
             }
         }
 
-        /// <summary>
-        /// Reports with the text "PreProcess1()" and code ILBO0011, not the PreProcess3 text and
-        /// code.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
             try
@@ -1046,7 +1038,7 @@ namespace cworvwworev_
             }
             catch (Exception exp)
             {
-                this.FillMessageObject("cworvwworevrainq : PreProcess1()", "ILBO0011", exp.Message);
+                this.FillMessageObject("cworvwworevrainq : PreProcess3()", "ILBO0013", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }

@@ -982,10 +982,6 @@ namespace cworvwworev_
             }
         }
 
-        /// <summary>
-        /// The catch here logs as PreProcess1 with ILBO0011, although the method belongs to
-        /// PreProcess2.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -996,7 +992,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("cworvwworevsosinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevsosinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1046,10 +1042,6 @@ namespace cworvwworev_
             }
         }
 
-        /// <summary>
-        /// The catch here logs as PreProcess1 with ILBO0011, although the method belongs to
-        /// PreProcess3.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -1058,7 +1050,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("cworvwworevsosinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevsosinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

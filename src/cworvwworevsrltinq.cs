@@ -845,7 +845,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cworvwworevsrltinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevsrltinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -896,7 +896,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cworvwworevsrltinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cworvwworevsrltinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1515,10 +1515,6 @@ namespace cworvwworev_
 			return true;
         }
 
-		/// <summary>
-		/// This hook records its failures under ILBO0011 with the PreProcess1() label, not
-		/// ILBO0012.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
 			//  The context meta data is available in htContextItems
@@ -1539,9 +1535,8 @@ namespace cworvwworev_
 			}
 			catch (System.Exception exex)
 			{
-				// The code and label here are ILBO0011 and PreProcess1().
-				FillMessageObject(@"cworvwwososinq : PreProcess1()",
-				"ILBO0011", exex.Message);
+				FillMessageObject(@"cworvwwososinq : PreProcess2()",
+				"ILBO0012", exex.Message);
 				throw new System.Exception(exex.Message, exex);
 			}
 			finally
@@ -1632,10 +1627,6 @@ namespace cworvwworev_
 			return true;
         }
 
-		/// <summary>
-		/// This hook records its failures under ILBO0011 with the PreProcess1() label, not
-		/// ILBO0013.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
 			//  The context meta data is available in htContextItems
@@ -1656,8 +1647,8 @@ namespace cworvwworev_
 			}
 			catch (System.Exception exex)
 			{
-				FillMessageObject(@"cworvwwososinq : PreProcess1()",
-				"ILBO0011", exex.Message);
+				FillMessageObject(@"cworvwwososinq : PreProcess3()",
+				"ILBO0013", exex.Message);
 				throw new System.Exception(exex.Message, exex);
 			}
 			finally
