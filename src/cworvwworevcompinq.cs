@@ -29,8 +29,7 @@ namespace cworvwworev_
             try
             {
  
-                IControl ObjTmp = null;
-                return ObjTmp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -54,8 +53,7 @@ namespace cworvwworev_
             {
 
 
-                string sTmp = "";
-                return sTmp;
+                return "";
             }
             catch (Exception exx)
             {
@@ -98,8 +96,7 @@ namespace cworvwworev_
             try
             {
 
-                IGlobalVariable objTmp = null;
-                return objTmp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -118,8 +115,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -155,8 +151,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -170,8 +165,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -185,8 +179,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -244,8 +237,7 @@ namespace cworvwworev_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -282,8 +274,7 @@ namespace cworvwworev_
             try
             {
 
-                object objRetVal = true;
-                return objRetVal;
+                return true;
             }
             catch (Exception exx)
             {
@@ -484,9 +475,8 @@ namespace cworvwworev_
         {
             try
             {
-                IControl ObjTmp = null;
 
-                return ObjTmp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -499,8 +489,7 @@ namespace cworvwworev_
         {
             try
             {
-                IControl ObjTmp = null;
-                return ObjTmp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -513,8 +502,7 @@ namespace cworvwworev_
         {
             try
             {
-                IControl ObjTmp = null;
-                return ObjTmp;
+                return null;
             }
             catch (Exception ex)
             {
@@ -532,8 +520,7 @@ namespace cworvwworev_
             try
             {
 
-                string sTmp = "";
-                return sTmp;
+                return "";
             }
             catch (Exception exx)
             {
@@ -547,8 +534,7 @@ namespace cworvwworev_
             try
             {
 
-                string sTmp = "";
-                return sTmp;
+                return "";
             }
             catch (Exception exx)
             {
@@ -563,8 +549,7 @@ namespace cworvwworev_
             {
 
 
-                string sTmp = "";
-                return sTmp;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -672,8 +657,7 @@ namespace cworvwworev_
             {
 
 
-                IGlobalVariable objTmp = null;
-                return objTmp;
+                return null;
             }
             catch (Exception exx)
             {
@@ -696,8 +680,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -716,8 +699,7 @@ namespace cworvwworev_
             sTargetURL = "";
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -735,8 +717,7 @@ namespace cworvwworev_
             sTargetURL = "";
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -755,8 +736,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -775,8 +755,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -796,8 +775,7 @@ namespace cworvwworev_
             {
 
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -868,8 +846,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -883,8 +860,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -898,8 +874,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -914,8 +889,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -929,8 +903,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -944,8 +917,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -959,8 +931,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -974,8 +945,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -992,8 +962,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1007,8 +976,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1024,8 +992,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1044,9 +1011,8 @@ namespace cworvwworev_
         {
             try
             {
-                object objRetVal = null;
 
-                return objRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1060,9 +1026,8 @@ namespace cworvwworev_
         {
             try
             {
-                object objRetVal = null;
 
-                return objRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1076,8 +1041,7 @@ namespace cworvwworev_
         {
             try
             {
-                object objRetVal = null;
-                return objRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1220,8 +1184,7 @@ namespace cworvwworev_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1234,8 +1197,7 @@ namespace cworvwworev_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1248,8 +1210,7 @@ namespace cworvwworev_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1266,8 +1227,7 @@ namespace cworvwworev_
             try
             {
 
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1281,8 +1241,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1300,8 +1259,7 @@ namespace cworvwworev_
         {
             try
             {
-                bool bTmp = true;
-                return bTmp;
+                return true;
             }
             catch (Exception exx)
             {

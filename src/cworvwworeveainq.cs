@@ -23,8 +23,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				IControl controlObject = null;
-				return controlObject;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -46,8 +45,7 @@ namespace cworvwworev_
 			{
 				// An empty string, not null, is the "no value" answer, so callers can concatenate
 				// or compare it without a null check.
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -89,8 +87,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				IGlobalVariable objVariable = null;
-				return objVariable;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -122,8 +119,7 @@ namespace cworvwworev_
 			{
 				// Reports exactly one instance for every link and data item. Any caller that loops
 				// over instances will run once, with no zero-instance case.
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -222,8 +218,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				string sScreenURL = "";
-				return sScreenURL;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -254,8 +249,7 @@ namespace cworvwworev_
 				// _Start, _End and _ErrHdlr stages below answer null. Callers that test the result
 				// for null or for true will see different outcomes depending on which entry point
 				// they use.
-				object sContextVal = true;
-				return sContextVal;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -273,8 +267,7 @@ namespace cworvwworev_
 		{
 			try 
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -289,8 +282,7 @@ namespace cworvwworev_
 		{
 			try 
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -302,8 +294,7 @@ namespace cworvwworev_
 		{
 			try 
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -315,8 +306,7 @@ namespace cworvwworev_
 		{
 			try 
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -457,8 +447,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				IControl controlObject = null;
-				return controlObject;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -470,8 +459,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				IControl controlObject = null;
-				return controlObject;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -483,8 +471,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				IControl controlObject = null;
-				return controlObject;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -502,8 +489,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -516,8 +502,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -530,8 +515,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -548,8 +532,7 @@ namespace cworvwworev_
 			{
 				// Every GetDataItemInstances stage answers 1, which keeps the count consistent
 				// with the public overload above.
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -562,8 +545,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -576,8 +558,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -643,8 +624,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				IGlobalVariable objVariable = null;
-				return objVariable;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -960,8 +940,7 @@ namespace cworvwworev_
 			{
 				// Returns null for every context name, so a caller must treat null as "no value
 				// supplied by this hook".
-				object sContextVal = null;
-				return sContextVal;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -974,8 +953,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				object sContextVal = null;
-				return sContextVal;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -987,8 +965,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				object sContextVal = null;
-				return sContextVal;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1116,8 +1093,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				string sScreenURL = "";
-				return sScreenURL;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1129,8 +1105,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				string sScreenURL = "";
-				return sScreenURL;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1142,8 +1117,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				string sScreenURL = "";
-				return sScreenURL;
+				return "";
 			}
 			catch(Exception exx)
 			{

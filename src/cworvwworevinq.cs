@@ -47,10 +47,9 @@ namespace cworvwworev_
             {
                 // Every data item reads as an empty string, never null, whatever the link, name or
                 // instance.
-                string result = "";
 
 
-                return result;
+                return "";
 
             }
             catch (Exception ex)
@@ -266,9 +265,8 @@ namespace cworvwworev_
         {
             try
             {
-                string sTargetURL = "";
 
-                return sTargetURL;
+                return "";
 
             }
             catch (Exception ex)
@@ -304,9 +302,8 @@ namespace cworvwworev_
                 // This base member answers a boxed true for every context name, including unknown,
                 // null or empty ones. The GetContextValue_Start, _End and _ErrHdlr callouts answer
                 // null instead, so the two paths must not be treated as interchangeable.
-                object sValue = true;
 
-                return sValue;
+                return true;
 
             }
             catch (Exception ex)
@@ -566,8 +563,7 @@ namespace cworvwworev_
             try
             {
                 // Returns an empty string, not null, for every data item.
-                string result = "";
-                return result;
+                return "";
             }
             catch (Exception ex)
             {
@@ -583,8 +579,7 @@ namespace cworvwworev_
         {
             try
             {
-                string result = "";
-                return result;
+                return "";
             }
             catch (Exception ex)
             {
@@ -600,9 +595,8 @@ namespace cworvwworev_
         {
             try
             {
-                string result = "";
 
-                return result;
+                return "";
 
             }
             catch (Exception ex)
@@ -1093,8 +1087,7 @@ namespace cworvwworev_
             {
                 // This callout returns null for every context name. This differs from the base
                 // GetContextValue, which returns true.
-                object sValue = null;
-                return sValue;
+                return null;
 
             }
             catch (Exception ex)
@@ -1107,9 +1100,8 @@ namespace cworvwworev_
         {
             try
             {
-                object sValue = null;
                 // Returns null, the same as the _Start and _ErrHdlr callouts.
-                return sValue;
+                return null;
 
             }
             catch (Exception ex)
@@ -1122,8 +1114,7 @@ namespace cworvwworev_
         {
             try
             {
-                object sValue = null;
-                return sValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -1290,10 +1281,9 @@ namespace cworvwworev_
         {
             try
             {
-                string sTargetURL = "";
 
 
-                return sTargetURL;
+                return "";
 
             }
             catch (Exception ex)
@@ -1309,9 +1299,8 @@ namespace cworvwworev_
         {
             try
             {
-                string sTargetURL = "";
 
-                return sTargetURL;
+                return "";
 
             }
             catch (Exception ex)
@@ -1324,9 +1313,8 @@ namespace cworvwworev_
         {
             try
             {
-                string sTargetURL = "";
 
-                return sTargetURL;
+                return "";
 
             }
             catch (Exception exx)

@@ -22,7 +22,7 @@ namespace cworvwworev_
 			{
 				// A null control tells the host that this screen supplies no control of its own
 				// for the requested ID.
-				return (Ramco.VW.RT.Web.Controls.IControl)null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -80,7 +80,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				return (Ramco.VW.RT.Web.Controls.IGlobalVariable)null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -437,7 +437,7 @@ namespace cworvwworev_
 			{
 				// The Start, End and ErrHdlr variants all return null, leaving control lookup to
 				// the host.
-				return (Ramco.VW.RT.Web.Controls.IControl)null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -451,7 +451,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				return (Ramco.VW.RT.Web.Controls.IControl)null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -466,7 +466,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				return (Ramco.VW.RT.Web.Controls.IControl)null;
+				return null;
 			}
 			catch(Exception x)
 			{
@@ -634,7 +634,7 @@ namespace cworvwworev_
         {
             try
             {
-                return (Ramco.VW.RT.Web.Controls.IGlobalVariable)null;
+                return null;
             }
             catch (Exception exx)
             {
@@ -998,7 +998,7 @@ namespace cworvwworev_
 			{
 				// Returns null for every name, unlike the non-hook GetContextValue, which returns
 				// true.
-				return (object)null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1012,7 +1012,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				return (object)null;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1027,7 +1027,7 @@ namespace cworvwworev_
 		{
 			try
 			{
-				return (object)null;
+				return null;
 			}
 			catch(Exception x)
 			{

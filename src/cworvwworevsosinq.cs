@@ -25,12 +25,10 @@ namespace cworvwworev_
         /// </summary>
         public IControl GetControl(string sControlID)
         {
-            IControl oControl = default(IControl);
-
             try
             {
 
-                return oControl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -44,11 +42,10 @@ namespace cworvwworev_
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -96,10 +93,9 @@ namespace cworvwworev_
         /// </summary>
         public IGlobalVariable GetVariable(string sVariable)
         {
-            IGlobalVariable oValue = default(IGlobalVariable);
             try
             {
-                return oValue;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -134,11 +130,10 @@ namespace cworvwworev_
         /// </summary>
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            long nInstances = 1;
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -239,11 +234,10 @@ namespace cworvwworev_
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            string sURL = "";
             try
             {
 
-                return sURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -525,8 +519,7 @@ namespace cworvwworev_
             try
             {
 
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -540,8 +533,7 @@ namespace cworvwworev_
             try
             {
 
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -555,8 +547,7 @@ namespace cworvwworev_
             try
             {
 
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -573,11 +564,10 @@ namespace cworvwworev_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -588,10 +578,9 @@ namespace cworvwworev_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -602,11 +591,10 @@ namespace cworvwworev_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref System.Exception exx)
         {
-            string sValue = "";
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -623,11 +611,10 @@ namespace cworvwworev_
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long nInstances = 1;
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -638,10 +625,9 @@ namespace cworvwworev_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long nInstances = 1;
             try
             {
-                return nInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -652,11 +638,10 @@ namespace cworvwworev_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref System.Exception exx)
         {
-            long nInstances = 1;
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -723,10 +708,9 @@ namespace cworvwworev_
         /// </summary>
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable oValue = default(IGlobalVariable);
             try
             {
-                return oValue;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1091,11 +1075,10 @@ namespace cworvwworev_
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
-            object oValue = null;
             try
             {
 
-                return oValue;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1106,11 +1089,10 @@ namespace cworvwworev_
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object oValue = null;
             try
             {
 
-                return oValue;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1121,11 +1103,10 @@ namespace cworvwworev_
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref System.Exception ex)
         {
-            object oValue = null;
             try
             {
 
-                return oValue;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -1278,11 +1259,10 @@ namespace cworvwworev_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sURL = "";
             try
             {
 
-                return sURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1293,11 +1273,10 @@ namespace cworvwworev_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sURL = "";
             try
             {
 
-                return sURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1308,11 +1287,10 @@ namespace cworvwworev_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         {
-            string sURL = "";
             try
             {
 
-                return sURL;
+                return "";
             }
             catch (System.Exception exx)
             {
