@@ -34,8 +34,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMessage, "ILBO0004", ex.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 // Wrapping the error hides the original exception type from callers, who only see
                 // System.Exception. The original, with its stack trace, is kept as InnerException.
                 // The same pattern is repeated in every catch block below that rethrows.
@@ -60,8 +59,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(sMessage, "ILBO0005", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -81,8 +79,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(sMessage, "ILBO0006", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -103,8 +100,7 @@ namespace cworvwworev_
             {
                 // A null sValue or a null name adds nothing to the text, because string
                 // concatenation treats null as empty.
-                string sMessage = "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(sMessage, "ILBO0007", ex.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -123,8 +119,7 @@ namespace cworvwworev_
             {
                 // This message reads nodeScreenInfo.OuterXml, so it relies on nodeScreenInfo not
                 // being null. With a null node, this line throws before the message is recorded.
-                string sMessage = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMessage, "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -144,8 +139,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")";
-                FillMessageObject(sMessage, "ILBO0008", ex.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -171,8 +165,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMessage, "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -189,8 +182,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : PreProcess1()";
-                FillMessageObject(sMessage, "ILBO0011", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
 
             }
@@ -208,8 +200,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : PreProcess2()";
-                FillMessageObject(sMessage, "ILBO0012", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
 
             }
@@ -227,8 +218,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : PreProcess3()";
-                FillMessageObject(sMessage, "ILBO0013", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
 
             }
@@ -244,8 +234,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : ResetControls()";
-                FillMessageObject(sMessage, "ILBO0002", ex.Message);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -264,8 +253,7 @@ namespace cworvwworev_
             {
                 // This message also reads nodeScreenInfo.OuterXml, so it relies on nodeScreenInfo
                 // not being null.
-                string sMessage = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMessage, "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -284,8 +272,7 @@ namespace cworvwworev_
             catch (System.Exception ex)
             {
                 // A null nodeScreenInfo makes this line throw before the message is recorded.
-                string sMessage = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sMessage, "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -303,8 +290,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(sMessage, "ILBO0018", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -320,8 +306,7 @@ namespace cworvwworev_
             catch (System.Exception ex)
             {
                 // The object is joined through its ToString, and a null value adds empty text.
-                string sMessage = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMessage, "ILBO0015", ex.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -340,8 +325,7 @@ namespace cworvwworev_
             }
             catch (System.Exception ex)
             {
-                string sMessage = "ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMessage, "ILBO0014", ex.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

@@ -104,8 +104,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0010", ex.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -242,8 +241,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0016", ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -257,8 +255,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                this.FillMessageObject(strError, "ILBO0017", ex.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -848,8 +845,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0010", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -866,8 +862,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0010", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -880,8 +875,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0010", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -894,8 +888,7 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                string strError = "cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0010", exx.Message);
+                this.FillMessageObject("cworvwworevfitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1144,8 +1137,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "cworvwworevfitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0016", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1158,8 +1150,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "cworvwworevfitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0016", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1172,8 +1163,7 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                string strError = "cworvwworevfitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                this.FillMessageObject(strError, "ILBO0016", exx.Message);
+                this.FillMessageObject("cworvwworevfitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1191,8 +1181,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "cworvwworevfitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                this.FillMessageObject(strError, "ILBO0017", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1205,8 +1194,7 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string strError = "cworvwworevfitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                this.FillMessageObject(strError, "ILBO0017", ex.Message);
+                this.FillMessageObject("cworvwworevfitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1219,8 +1207,7 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                string strError = "cworvwworevfitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                this.FillMessageObject(strError, "ILBO0017", exx.Message);
+                this.FillMessageObject("cworvwworevfitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -96,9 +96,8 @@ namespace cworvwworev_
                 // This reads nodeScreenInfo inside the catch, so the node must be non-null. With a
                 // null node this line throws, and neither the log entry nor the wrapped rethrow
                 // below runs.
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo =\"" + sScreenInfo + "\")", "ILBO0010", ex.Message);
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -228,9 +227,8 @@ namespace cworvwworev_
             {
                 // As in UpdateScreenData, the node is read only after a failure. A null
                 // nodeScreenInfo throws here before anything is logged.
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo = \"" + sScreenInfo + "\")", "ILBO0016", ex.Message);
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -248,9 +246,8 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", " +
-                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + sScreenInfo + "\" )", "ILBO0017", ex.Message);
+                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
 
@@ -864,9 +861,8 @@ namespace cworvwworev_
             {
                 // A null nodeScreenInfo throws at this read and skips both the log entry and the
                 // rethrow.
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo =\"" + sScreenInfo + "\")", "ILBO0010", ex.Message);
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -882,9 +878,8 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo =\"" + sScreenInfo + "\")", "ILBO0010", ex.Message);
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -897,9 +892,8 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo =\"" + sScreenInfo + "\")", "ILBO0010", ex.Message);
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -915,9 +909,8 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo =\"" + sScreenInfo + "\")", "ILBO0010", exx.Message);
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -1180,9 +1173,8 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo = \"" + sScreenInfo + "\")", "ILBO0016", ex.Message);
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1197,9 +1189,8 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo = \"" + sScreenInfo + "\")", "ILBO0016", ex.Message);
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1210,9 +1201,8 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : GetScreenData(sTabName = \"" + sTabName + "\", " +
-                    "nodeScreenInfo = \"" + sScreenInfo + "\")", "ILBO0016", exx.Message);
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1232,9 +1222,8 @@ namespace cworvwworev_
             {
                 // The node must be non-null for this read. Otherwise the log entry and the rethrow
                 // are skipped.
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : GetTaskData(sTabName = \"" + sTabName + "\", " +
-                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + sScreenInfo + "\" )", "ILBO0017", ex.Message);
+                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
 
@@ -1248,9 +1237,8 @@ namespace cworvwworev_
             }
             catch (Exception ex)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : GetTaskData(sTabName = \"" + sTabName + "\", " +
-                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + sScreenInfo + "\" )", "ILBO0017", ex.Message);
+                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
 
@@ -1264,9 +1252,8 @@ namespace cworvwworev_
             }
             catch (Exception exx)
             {
-                string sScreenInfo = nodeScreenInfo.OuterXml;
                 FillMessageObject("cworvwworevinq : GetTaskData(sTabName = \"" + sTabName + "\", " +
-                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + sScreenInfo + "\" )", "ILBO0017", exx.Message);
+                    "sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
 
 
