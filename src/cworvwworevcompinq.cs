@@ -551,10 +551,10 @@ namespace cworvwworev_
 
                 return "";
             }
-            catch (Exception exx1)
+            catch (Exception ex)
             {
-                FillMessageObject("cworvwworevcompinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
-                throw new Exception(exx1.Message, exx1);
+                FillMessageObject("cworvwworevcompinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
             }
         }
 

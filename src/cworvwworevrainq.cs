@@ -1360,7 +1360,7 @@ namespace cworvwworev_
                 IMessage IMsg = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception e)
+            catch (Exception)
             {
 
             }

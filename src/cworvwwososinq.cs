@@ -27,16 +27,16 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// The pattern repeats in every hook: record the failure in the session messages,
 				// then rethrow a new System.Exception with the same text. The caught exception is
 				// kept as InnerException, so its stack trace is not lost.
 				FillMessageObject(@"ep_ui_prf : GetControl(sControlID = """ + sControlID + @""")",
-				"ILBO0004", exex.Message);
+				"ILBO0004", ex.Message);
 				// Rethrowing after the message is added lets the framework's own error path run.
 				// The user still sees the recorded message.
-				throw new System.Exception(exex.Message, exex);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -95,14 +95,14 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// The whole screen-info node goes into the label through OuterXml, so a large node
 				// gives a long message.
 				string[] parameters = new string[]{@"ep_ui_prf : UpdateScreenData(sTabName = """,sTabName,@""", nodeScreenInfo =""",nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0010", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0010", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -140,12 +140,12 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"ep_ui_prf : PerformTask(sControlID = """,sControlID,@""",  sEventName = """,sEventName,@""", sEventDetails = """,sEventDetails,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0009", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0009", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -180,11 +180,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"ep_ui_prf : PreProcess1()",
-				"ILBO0011", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0011", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -200,11 +200,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"ep_ui_prf : PreProcess2()",
-				"ILBO0012", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0012", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -218,11 +218,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"ep_ui_prf : PreProcess3()",
-				"ILBO0013", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0013", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -236,11 +236,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"ep_ui_prf : ResetControls()",
-				"ILBO0002", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0002", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -253,14 +253,14 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// This label uses the same format as UpdateScreenData, under its own code,
 				// ILBO0016.
 				string[] parameters = new string[]{@"ep_ui_prf : GetScreenData(sTabName = """,sTabName,@""", nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0016", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0016", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -273,12 +273,12 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"ep_ui_prf : GetTaskData(sTabName = """,sTabName,@""", sTaskName = """,sTaskName,@""",  nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""" )"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0017", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0017", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -291,11 +291,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"ep_ui_prf : GetDisplayURL(sTabName = """ + sTabName + @""")",
-				"ILBO0018", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0018", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -309,14 +309,14 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// sContextValue is an object. string.Concat formats it with ToString and shows
 				// null as nothing, and no quotes are added around it.
 				object[] parameters = new object[]{@"ep_ui_prf : SetContextValue(sContextName = """, sContextName, @""", sContextValue = " , sContextValue, ")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0015", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0015", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -329,11 +329,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"ep_ui_prf : GetContextValue(sContextName = """ + sContextName + @""")",
-				"ILBO0014", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0014", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -359,11 +359,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// The exception is wrapped with the same text and the original kept as
 				// InnerException, and nothing is recorded in the session messages.
-				throw new System.Exception(exex.Message, exex);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -387,9 +387,9 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
-				throw new System.Exception(exex.Message, exex);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -412,9 +412,9 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
-				throw new System.Exception(exex.Message, exex);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -433,9 +433,9 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
-				throw new System.Exception(exex.Message, exex);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -457,13 +457,13 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// All three InitializeControls stages share code ILBO0001 and the same method
 				// label. The stage is therefore not recorded in the message.
 				FillMessageObject(@"cworvwwososinq : InitializeControls()",
-				"ILBO0001", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0001", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -484,11 +484,11 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : InitializeControls()",
-				"ILBO0001", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0001", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -509,11 +509,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : InitializeControls()",
-				"ILBO0001", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0001", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -536,13 +536,13 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// The three ResetControls stages share ILBO0002, as the plain ResetControls hook
 				// does.
 				FillMessageObject(@"cworvwwososinq : ResetControls()",
-				"ILBO0002", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0002", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -565,11 +565,11 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : ResetControls()",
-				"ILBO0002", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0002", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -592,11 +592,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : ResetControls()",
-				"ILBO0002", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0002", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -614,12 +614,12 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// The three AddViewInfo stages share ILBO0003.
 				FillMessageObject(@"cworvwwososinq : AddViewInfo()",
-				"ILBO0003", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0003", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -645,11 +645,11 @@ namespace cworvwworev_
             try
             {
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : AddViewInfo()",
-				"ILBO0003", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0003", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -674,11 +674,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : AddViewInfo()",
-				"ILBO0003", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0003", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -701,11 +701,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : AddViewInfo()",
-				"ILBO0003", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0003", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -726,12 +726,12 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// The GetControl stages use the same code, ILBO0004, as the plain GetControl hook.
 				FillMessageObject(@"cworvwwososinq : GetControl(sControlID = """ + sControlID + @""")",
-				"ILBO0004", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0004", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 				 
 			}
 			finally
@@ -755,11 +755,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : GetControl(sControlID = """ + sControlID + @""")",
-				"ILBO0004", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0004", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 				 
 			}
 			finally
@@ -782,11 +782,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : GetControl(sControlID = """ + sControlID + @""")",
-				"ILBO0004", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0004", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 				 
 			}
 			finally
@@ -1052,14 +1052,14 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				// The PerformTask stage hooks do not rethrow. They record the failure under
 				// ILBO0009 and return false, so the failure reaches the caller through the return
 				// value only.
 				string[] parameters = new string[]{@"cworvwwososinq : PerformTask(sControlID = """,sControlID,@""",  sEventName = """,sEventName,@""", sEventDetails = """,sEventDetails,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0009", exex.Message);
+				"ILBO0009", ex.Message);
 				// false is the only failure signal from this hook, since the exception is not
 				// rethrown.
 				return false;
@@ -1104,11 +1104,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : PerformTask(sControlID = """,sControlID,@""",  sEventName = """,sEventName,@""", sEventDetails = """,sEventDetails,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0009", exex.Message);
+				"ILBO0009", ex.Message);
 				// A failure here returns false instead of throwing.
 				return false;
 			}
@@ -1154,11 +1154,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : PerformTask(sControlID = """,sControlID,@""",  sEventName = """,sEventName,@""", sEventDetails = """,sEventDetails,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0009", exex.Message);
+				"ILBO0009", ex.Message);
 				return false;
 			}
 			finally
@@ -1202,11 +1202,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : PerformTask(sControlID = """,sControlID,@""",  sEventName = """,sEventName,@""", sEventDetails = """,sEventDetails,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0009", exex.Message);
+				"ILBO0009", ex.Message);
 				return false;
 			}
 			finally
@@ -1246,11 +1246,11 @@ namespace cworvwworev_
             {
 			
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : PerformTask(sControlID = """,sControlID,@""",  sEventName = """,sEventName,@""", sEventDetails = """,sEventDetails,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0009", exex.Message);
+				"ILBO0009", ex.Message);
 				return false;
 			}
 			finally
@@ -1280,11 +1280,11 @@ namespace cworvwworev_
 			try
 			{
 			}
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : PerformTask(sControlID = """,sControlID,@""",  sEventName = """,sEventName,@""", sEventDetails = """,sEventDetails,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0009", exex.Message);
+				"ILBO0009", exx.Message);
 				// Returning false here still does not rethrow the incoming ex.
 				return false;
 			}
@@ -1312,12 +1312,12 @@ namespace cworvwworev_
 			{
 				
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : UpdateScreenData(sTabName = """,sTabName,@""", nodeScreenInfo =""",nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0010", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0010", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1341,12 +1341,12 @@ namespace cworvwworev_
 			try
 			{	
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : UpdateScreenData(sTabName = """,sTabName,@""", nodeScreenInfo =""",nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0010", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0010", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1367,12 +1367,12 @@ namespace cworvwworev_
 			{
 				
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : UpdateScreenData(sTabName = """,sTabName,@""", nodeScreenInfo =""",nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0010", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0010", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1393,12 +1393,12 @@ namespace cworvwworev_
 			{
 				
 			}
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : UpdateScreenData(sTabName = """,sTabName,@""", nodeScreenInfo =""",nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0010", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0010", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -1424,11 +1424,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess1()",
-				"ILBO0011", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0011", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1449,11 +1449,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess1()",
-				"ILBO0011", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0011", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1474,11 +1474,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess1()",
-				"ILBO0011", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0011", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -1503,11 +1503,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess2()",
-				"ILBO0012", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0012", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1533,11 +1533,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess2()",
-				"ILBO0012", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0012", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1561,11 +1561,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess2()",
-				"ILBO0012", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0012", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1586,11 +1586,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess2()",
-				"ILBO0012", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0012", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -1615,11 +1615,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess3()",
-				"ILBO0013", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0013", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1645,11 +1645,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess3()",
-				"ILBO0013", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0013", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1674,11 +1674,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess3()",
-				"ILBO0013", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0013", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1699,11 +1699,11 @@ namespace cworvwworev_
 			{
 
 			}
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				FillMessageObject(@"cworvwwososinq : PreProcess3()",
-				"ILBO0013", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0013", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -1725,11 +1725,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : GetContextValue(sContextName = """ + sContextName + @""")",
-				"ILBO0014", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0014", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 				 
 			}
 			finally
@@ -1747,11 +1747,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : GetContextValue(sContextName = """ + sContextName + @""")",
-				"ILBO0014", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0014", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 				 
 			}
 			finally
@@ -1770,11 +1770,11 @@ namespace cworvwworev_
             {
     
             }
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				FillMessageObject(@"cworvwwososinq : GetContextValue(sContextName = """ + sContextName + @""")",
-				"ILBO0014", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0014", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 				 
 			}
 			finally
@@ -1798,12 +1798,12 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				object[] parameters = new object[]{@"cworvwwososinq : SetContextValue(sContextName = """, sContextName, @""", sContextValue = " , sContextValue, ")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0015", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0015", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1819,12 +1819,12 @@ namespace cworvwworev_
             {
 				
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				object[] parameters = new object[]{@"cworvwwososinq : SetContextValue(sContextName = """, sContextName, @""", sContextValue = " , sContextValue, ")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0015", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0015", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1840,12 +1840,12 @@ namespace cworvwworev_
             {
 				
             }
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				object[] parameters = new object[]{@"cworvwwososinq : SetContextValue(sContextName = """, sContextName, @""", sContextValue = " , sContextValue, ")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0015", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0015", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -1865,12 +1865,12 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : GetScreenData(sTabName = """,sTabName,@""", nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0016", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0016", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1886,12 +1886,12 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : GetScreenData(sTabName = """,sTabName,@""", nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0016", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0016", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1907,12 +1907,12 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : GetScreenData(sTabName = """,sTabName,@""", nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""")"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0016", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0016", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -1933,12 +1933,12 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : GetTaskData(sTabName = """,sTabName,@""", sTaskName = """,sTaskName,@""",  nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""" )"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0017", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0017", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1954,12 +1954,12 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : GetTaskData(sTabName = """,sTabName,@""", sTaskName = """,sTaskName,@""",  nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""" )"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0017", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0017", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -1975,12 +1975,12 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				string[] parameters = new string[]{@"cworvwwososinq : GetTaskData(sTabName = """,sTabName,@""", sTaskName = """,sTaskName,@""",  nodeScreenInfo = """,nodeScreenInfo.OuterXml,@""" )"};
 				FillMessageObject(string.Concat(parameters),
-				"ILBO0017", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0017", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -2000,11 +2000,11 @@ namespace cworvwworev_
             try
             {
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : GetDisplayURL(sTabName = """ + sTabName + @""")",
-				"ILBO0018", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0018", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -2021,11 +2021,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : GetDisplayURL(sTabName = """ + sTabName + @""")",
-				"ILBO0018", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0018", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -2042,11 +2042,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				FillMessageObject(@"cworvwwososinq : GetDisplayURL(sTabName = """ + sTabName + @""")",
-				"ILBO0018", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0018", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
@@ -2068,11 +2068,11 @@ namespace cworvwworev_
             {
 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : ExecuteService(sServiceName = """ + sServiceName + @""")",
-				"ILBO0019", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0019", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -2089,11 +2089,11 @@ namespace cworvwworev_
             {
                 
             }
-			catch (System.Exception exex)
+			catch (System.Exception ex)
 			{
 				FillMessageObject(@"cworvwwososinq : ExecuteService(sServiceName = """ + sServiceName + @""")",
-				"ILBO0019", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0019", ex.Message);
+				throw new System.Exception(ex.Message, ex);
 			}
 			finally
 			{
@@ -2111,11 +2111,11 @@ namespace cworvwworev_
             {
 			
             }
-			catch (System.Exception exex)
+			catch (System.Exception exx)
 			{
 				FillMessageObject(@"cworvwwososinq : ExecuteService(sServiceName = """ + sServiceName + @""")",
-				"ILBO0019", exex.Message);
-				throw new System.Exception(exex.Message, exex);
+				"ILBO0019", exx.Message);
+				throw new System.Exception(exx.Message, exx);
 			}
 			finally
 			{
