@@ -1176,9 +1176,9 @@ namespace cworvwworev_
         	        // "SessionManager" entry, the message is dropped without notice.
         	        try
         	        {
-        	            IMessage _IMessage = ((ISessionManager)HttpContext.Current.Session["SessionManager"]).GetMessageObject();
+        	            IMessage IMsg = ((ISessionManager)HttpContext.Current.Session["SessionManager"]).GetMessageObject();
         	            // The "5" is passed through to AddMessage as it stands.
-        	            _IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");   
+        	            IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");   
         	        }
 			        catch (Exception)
 			        {

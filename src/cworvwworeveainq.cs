@@ -1182,8 +1182,8 @@ namespace cworvwworev_
 		{
 			try
 			{
-				ISessionManager Sm = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage msgobj = Sm.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage msgobj = ISManager.GetMessageObject();
 				// The method context string goes in as the third argument and the error code as
 				// the first. The fixed "5" is passed through unchanged on every report. Any change
 				// here affects every hook's report at once.

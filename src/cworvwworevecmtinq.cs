@@ -2405,12 +2405,12 @@ namespace cworvwworev_
             {
                 // This depends on a live ASP.NET request. Outside a request, HttpContext.Current
                 // is null and the message is dropped silently by the catch below.
-                ISessionManager _Session = ((ISessionManager)HttpContext.Current.Session["SessionManager"]);
-                IMessage Message = _Session.GetMessageObject();
+                ISessionManager ISManager = ((ISessionManager)HttpContext.Current.Session["SessionManager"]);
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Arguments are passed as error code, error text, then a method description built
                 // by the caller. String.Empty and "5" are fixed for every message this class
                 // raises.
-                Message.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch
             {

@@ -1377,16 +1377,16 @@ namespace cworvwworev_
             {
 
                 //Define a handle for Message Object
-                ISessionManager m_SessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
                 // The cast result is not checked. A null session entry fails here, and the empty
                 // catch below absorbs that.
-                IMessage m_Message = m_SessionManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
 
                 // Arguments go in this order: error number, the caught exception's message, then
                 // the method label with its parameter values. The fourth and fifth arguments are
                 // the same fixed values for every entry.
-                m_Message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

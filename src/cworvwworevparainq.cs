@@ -1259,7 +1259,7 @@ namespace cworvwworev_
             }
         }
 
-		#region FillMessageString
+		#region FillMessageObject
 
         /// <summary>
         /// Every catch block in the class routes through here before rethrowing or returning, so
@@ -1272,8 +1272,8 @@ namespace cworvwworev_
                 // The lookup, the cast and both calls sit inside a swallow-all catch, so a missing
                 // HttpContext, session or "SessionManager" entry drops the message silently
                 // instead of throwing out of an error path that is already reporting a failure.
-                ISessionManager Isman = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage msg = Isman.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage msg = ISManager.GetMessageObject();
                 // Arguments go in the order error code, message text, method label, an empty
                 // field, then the fixed value "5"; every caller in this class relies on that order
                 // when it passes the method label first and the code second.
